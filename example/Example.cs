@@ -2,4 +2,4 @@
 using Com.RenbeDor.MessageBoxPlugin;
 
 // A game script's call; it prints which action ran.
-MessageBoxPlugin.ShowMessage(args[0], args[1], "OK", "Cancel", () => Console.WriteLine(args[0] + ": OK"), () => Console.WriteLine(args[0] + ": Cancel"));
+MessageBoxPlugin.ShowMessage(args[0], args[1], "OK", "Cancel", () => Console.WriteLine("OK"), () => Console.WriteLine("Cancel"));

@@ -27,7 +27,7 @@ namespace Com.RenbeDor.MessageBoxPlugin{
 							// The arguments must keep this order and count to match the Java
 							// showMessage signature. Each action is wrapped as an
 							// AndroidJavaRunnable so Java can invoke it.
-							messageBoxClass.CallStatic("showMessage", javaObject, title, message, positiveButton, negativeButton,new AndroidJavaRunnable(positiveRun.Invoke), new AndroidJavaRunnable(negativeRun.Invoke));
+							messageBoxClass.CallStatic("showMessage", javaObject, title, message, positiveButton, negativeButton,new AndroidJavaRunnable(() => positiveRun?.Invoke()), new AndroidJavaRunnable(() => negativeRun?.Invoke()));
 						}
 					}
 				}

@@ -1,4 +1,4 @@
-// A plain stand-in for the parts of Unity that the plugin uses; it makes no Java call.
+// A plain stand-in for the parts of Unity that the plugin uses.
 namespace UnityEngine{
 	public enum RuntimePlatform { LinuxPlayer, Android }
 	public static class Application{

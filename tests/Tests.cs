@@ -18,6 +18,7 @@ public class MessageBoxPluginTests{
 	public void OnAndroidCallsJavaShowMessage()
 	{
 		Application.platform = RuntimePlatform.Android;
+		MessageBoxPlugin.ShowMessage("T", "M", "Yes", "No", null, null);
 		MessageBoxPlugin.ShowMessage("T", "M", "Yes", "No", () => ran += "+", () => ran += "-");
 		var a = AndroidJavaClass.LastArgs;
 		Assert.Equal(["com.renbedor.plugin.messagebox.MessageBox.showMessage", "com.unity3d.player.UnityPlayer.currentActivity", "T", "M", "Yes", "No"], [AndroidJavaClass.LastMethod, ((AndroidJavaObject)a[0]).Name, a[1], a[2], a[3], a[4]]);

@@ -22,12 +22,12 @@ namespace Com.RenbeDor.MessageBoxPlugin{
 				using (AndroidJavaClass playerClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer")) {
 					// The current activity is passed to the Java side as the context the dialog is
 					// shown in.
-					using (AndroidJavaObject javaObject = playerClass.GetStatic<AndroidJavaObject>("currentActivity")) {
+					using (AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>("currentActivity")) {
 						using (AndroidJavaClass messageBoxClass = new AndroidJavaClass("com.renbedor.plugin.messagebox.MessageBox")) {
 							// The arguments must keep this order and count to match the Java
 							// showMessage signature. Each action is wrapped as an
 							// AndroidJavaRunnable so Java can invoke it.
-							messageBoxClass.CallStatic("showMessage", javaObject, title, message, positiveButton, negativeButton,new AndroidJavaRunnable(() => positiveRun?.Invoke()), new AndroidJavaRunnable(() => negativeRun?.Invoke()));
+							messageBoxClass.CallStatic("showMessage", activity, title, message, positiveButton, negativeButton,new AndroidJavaRunnable(() => positiveRun?.Invoke()), new AndroidJavaRunnable(() => negativeRun?.Invoke()));
 						}
 					}
 				}
